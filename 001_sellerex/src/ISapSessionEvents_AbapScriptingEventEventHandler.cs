@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace sellerex
+{
+    /// <summary>
+    /// Mirrors ISapSessionEvents.AbapScriptingEvent; its single string parameter is marshaled as a
+    /// BSTR.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public delegate void ISapSessionEvents_AbapScriptingEventEventHandler(
+        [MarshalAs(UnmanagedType.BStr)] [In] string param);
+}

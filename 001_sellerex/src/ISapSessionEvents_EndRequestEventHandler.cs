@@ -1,0 +1,14 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace sellerex
+{
+    /// <summary>
+    /// Must match ISapSessionEvents.EndRequest exactly; it is hidden from type libraries and from
+    /// COM.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void ISapSessionEvents_EndRequestEventHandler(
+        [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session);
+}
