@@ -7,7 +7,6 @@ namespace sellerex
     /// Mirrors ISapSessionEvents.AbapScriptingEvent; its single string parameter is marshaled as a
     /// BSTR.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_AbapScriptingEventEventHandler(
         [MarshalAs(UnmanagedType.BStr)] [In] string param);

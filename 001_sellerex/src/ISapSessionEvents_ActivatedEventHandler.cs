@@ -8,7 +8,6 @@ namespace sellerex
     /// event.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_ActivatedEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session);
 }

@@ -7,7 +7,6 @@ namespace sellerex
     /// Mirrors ISapSessionEvents.AutomationFCode; FunctionCode arrives as a BSTR after the session.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_AutomationFCodeEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,
         [MarshalAs(UnmanagedType.BStr)] [In] string FunctionCode);

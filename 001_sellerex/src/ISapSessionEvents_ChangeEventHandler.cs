@@ -6,7 +6,6 @@ namespace sellerex
     /// <summary>
     /// Mirrors ISapSessionEvents.Change; CommandArray stays object because it arrives as a VARIANT.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_ChangeEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,

@@ -7,7 +7,6 @@ namespace sellerex
     /// Mirrors ISapSessionEvents.ContextMenu; Component is a GuiVComponent here, not a GuiComponent
     /// as in Change.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_ContextMenuEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,

@@ -7,7 +7,6 @@ namespace sellerex
     /// Must match ISapSessionEvents.Destroy; the session is passed as a COM interface pointer.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_DestroyEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session);
 }

@@ -8,7 +8,6 @@ namespace sellerex
     /// COM.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_EndRequestEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session);
 }

@@ -8,7 +8,6 @@ namespace sellerex
     /// order.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_ErrorEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session, int ErrorId,
         [MarshalAs(UnmanagedType.BStr)] [In] string Desc1, [MarshalAs(UnmanagedType.BStr)] [In] string Desc2,

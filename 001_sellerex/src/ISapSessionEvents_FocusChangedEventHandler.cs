@@ -8,7 +8,6 @@ namespace sellerex
     /// GuiVComponent type.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_FocusChangedEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,
         [In] [MarshalAs(UnmanagedType.Interface)] GuiVComponent NewFocusedControl);

@@ -7,7 +7,6 @@ namespace sellerex
     /// Same parameters as the FocusChanged handler, but bound to ISapSessionEvents.HistoryOpened,
     /// so keep it matching that method.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_HistoryOpenedEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,

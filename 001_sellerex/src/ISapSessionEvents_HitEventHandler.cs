@@ -7,7 +7,6 @@ namespace sellerex
     /// Mirrors ISapSessionEvents.Hit; InnerObject here is a BSTR string, unlike the VARIANT
     /// argument of Visualize.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_HitEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session,

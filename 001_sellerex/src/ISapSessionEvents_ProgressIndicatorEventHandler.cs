@@ -7,7 +7,6 @@ namespace sellerex
     /// Mirrors ISapSessionEvents.ProgressIndicator, which passes no session; percentage comes
     /// first.
     /// </summary>
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void ISapSessionEvents_ProgressIndicatorEventHandler(
         int percentage, [MarshalAs(UnmanagedType.BStr)] [In] string Text);

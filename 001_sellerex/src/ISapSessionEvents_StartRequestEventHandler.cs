@@ -8,7 +8,6 @@ namespace sellerex
     /// exports.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void ISapSessionEvents_StartRequestEventHandler(
         [In] [MarshalAs(UnmanagedType.Interface)] GuiSession Session);
 }
