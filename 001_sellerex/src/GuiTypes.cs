@@ -19,7 +19,7 @@ namespace sellerex
     public interface GuiVComponent : ISapControlTarget { }
 
     [Guid("0EF96048-1AA9-4371-9853-E69649363447"), ComImport]
-    public interface GuiSession : ISapSessionTarget { }
+    public interface GuiSession : ISapSessionTarget, ISapSessionEvents_Event { }
 
     [Guid("353E0825-73D6-4E24-9722-F0DA9AC6CCC0"), ComImport]
     public interface GuiConnection : ISapConnectionTarget { }
