@@ -4,9 +4,9 @@ using RoboSAPiens.Recorder;
 using SapComponents.Cast;
 using Xunit;
 
-// The tests set STUB_SESSION and stdin, which the whole process shares.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
+/// <summary>
+/// The tests set STUB_SESSION and stdin, which the whole process shares: one class runs them one at a time.
+/// </summary>
 public class RecorderTests : IDisposable
 {
     private const string Engine = "Stubs.ScriptingEngine, stubs";
