@@ -15,7 +15,7 @@ public class Session : GuiSession, GuiComponent, IConnectionPointContainer
 
     public Session(string path)
     {
-        foreach (string[] fields in File.ReadLines(path).Select(line => line.Split('\t')))
+        foreach (string[] fields in File.ReadLines(path).Where(line => line != "").Select(line => line.Split('\t')))
             actions.Add(fields[0] == "wnd"
                 ? () => ActiveWindow = new Window(int.Parse(fields[1]), fields[2])
                 : () => connectionPoint.Change(this, new Component(fields[0], fields[1]), new object[] { fields.Skip(2).ToArray<object>() }));

@@ -23,7 +23,7 @@ public class RecorderTests : IDisposable
     {
         string session = Path.Combine(folder, "session.tsv");
         File.WriteAllLines(session, new[] {
-            "wnd\t7\tFirst", "a/txt\tGuiTextField\ttext\tx", "wnd\t9\tSecond", "b/btn\tGuiButton\tpress", "c/chk\tGuiCheckBox\tselected\tTrue",
+            "wnd\t7\tFirst", "", "a/txt\tGuiTextField\ttext\tx", "wnd\t9\tSecond", "b/btn\tGuiButton\tpress", "c/chk\tGuiCheckBox\tselected\tTrue",
         });
         Environment.SetEnvironmentVariable("STUB_SESSION", session);
         Console.SetIn(new StringReader("\n"));

@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 namespace sellerex
 {
     /// <summary>
-    /// Must match ISapSessionEvents.EndRequest exactly; it is hidden from type libraries and from
-    /// COM.
+    /// Must match ISapSessionEvents.EndRequest exactly; it is hidden from COM.
     /// </summary>
     [ComVisible(false)]
     public delegate void ISapSessionEvents_EndRequestEventHandler(
