@@ -137,6 +137,6 @@ namespace sellerex
             /// </summary>
             [DispId(32039)]
             [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-            bool Visualize(bool @On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
+            bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
     }
 }

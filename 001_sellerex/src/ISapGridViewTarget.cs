@@ -127,7 +127,7 @@ namespace sellerex
             /// </summary>
             [DispId(32039)]
             [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-            bool Visualize(bool @On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
+            bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct), Optional] object InnerObject);
             /// <summary>
             /// The context menu entry is chosen by its display text, passed as a BStr.
             /// </summary>
@@ -176,7 +176,7 @@ namespace sellerex
             /// </summary>
             [DispId(33)]
             [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-            void ModifyCheckBox(int Row, [MarshalAs(UnmanagedType.BStr)] string Column, bool @Checked);
+            void ModifyCheckBox(int Row, [MarshalAs(UnmanagedType.BStr)] string Column, bool Checked);
             [DispId(35)]
             [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
             void ClickCurrentCell();

@@ -7,12 +7,12 @@ namespace sellerex
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The client is reached through IDispatch only (InterfaceType 2), so every call is dispatched
+    /// The client is reached through IDispatch only (InterfaceIsIDispatch), so every call is dispatched
     /// by its DispId rather than by vtable order. Renaming a member is harmless, but changing a
-    /// DispId makes that call reach a different member or none. TypeLibType 0x1000 marks the
+    /// DispId makes that call reach a different member or none. FDispatchable marks the
     /// interface as dispatchable.
     /// </summary>
-    [Guid("0E8B8743-2871-43AC-BCDE-EA4B48E57457"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("0E8B8743-2871-43AC-BCDE-EA4B48E57457"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGuiMenuTarget
     {
         /// <summary>
@@ -37,13 +37,13 @@ namespace sellerex
     /// This interface only exposes the child collection. Each individual menu is reached through
     /// IGuiMenuTarget.
     /// </summary>
-    [Guid("3ED82B8C-EDC7-490A-84F7-D152463255B0"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("3ED82B8C-EDC7-490A-84F7-D152463255B0"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IGuiMenubarTarget
     {
         [DispId(0x7d13)] GuiComponentCollection Children { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d13)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [Guid("082F3354-80CE-4214-9785-F490869B5556"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("082F3354-80CE-4214-9785-F490869B5556"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapBoxTarget
     {
         [DispId(0x7d00)] string Text { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d00)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -59,7 +59,7 @@ namespace sellerex
         [DispId(0x7d2f)] int ScreenTop { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d2f)] get; }
     }
 
-    [Guid("BF2795AC-C5F1-48FC-B23C-0511A76230F5"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("BF2795AC-C5F1-48FC-B23C-0511A76230F5"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapButtonTarget
     {
         [DispId(0x7d19)] string Id { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -84,7 +84,7 @@ namespace sellerex
         void Press();
     }
 
-    [Guid("82C02371-6CD0-4D04-A903-178C98FFCD2A"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("82C02371-6CD0-4D04-A903-178C98FFCD2A"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapCheckBoxTarget
     {
         [DispId(0x7d19)] string Id { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -119,7 +119,7 @@ namespace sellerex
     /// Because the interface derives from IEnumerable, foreach works over the collection through
     /// the runtime's enumerator support.
     /// </summary>
-    [Guid("736C7684-ECDA-4984-87A9-AE358AE8823F"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), DefaultMember("Item")]
+    [Guid("736C7684-ECDA-4984-87A9-AE358AE8823F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface ISapCollectionTarget : IEnumerable
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace sellerex
         GuiComponent ElementAt(int Index);
     }
 
-    [Guid("30574249-A833-493D-9360-B37477621ECC"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("30574249-A833-493D-9360-B37477621ECC"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapComboBoxEntryTarget
     {
         /// <summary>
@@ -148,7 +148,7 @@ namespace sellerex
         [DispId(0x8409)] string Value { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x8409)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [Guid("B7502C30-6998-426D-B41C-D37B3D42C740"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("B7502C30-6998-426D-B41C-D37B3D42C740"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapComboBoxTarget
     {
         [DispId(0x7d19)] string Id { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d19)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -175,7 +175,7 @@ namespace sellerex
         bool Visualize(bool On, [Optional, MarshalAs(UnmanagedType.Struct)] object InnerObject);
     }
 
-    [Guid("DC6DA2D7-AADB-406B-A783-754C4D83D702"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("DC6DA2D7-AADB-406B-A783-754C4D83D702"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapComponentTarget
     {
         [DispId(0x7d0f)] string Type { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d0f)] [return: MarshalAs(UnmanagedType.BStr)] get; }
@@ -192,7 +192,7 @@ namespace sellerex
         [DispId(0x7d26)] object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d26)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
     }
 
-    [Guid("353E0825-73D6-4E24-9722-F0DA9AC6CCC0"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("353E0825-73D6-4E24-9722-F0DA9AC6CCC0"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapConnectionTarget
     {
         /// <summary>
@@ -209,7 +209,7 @@ namespace sellerex
         void CloseConnection();
     }
 
-    [Guid("5F0AFDC9-3E07-43E3-8F51-BA6CFE9FA189"), ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [Guid("5F0AFDC9-3E07-43E3-8F51-BA6CFE9FA189"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface ISapContainerTarget
     {
         [DispId(0x7d13)] GuiComponentCollection Children { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d13)] [return: MarshalAs(UnmanagedType.Interface)] get; }
